@@ -13,23 +13,23 @@ namespace TemplateIdExporter
         public static void Export(Database database, string fileName)
         {
             int count = 0;
-            XmlDocument emptyDoc = new XmlDocument();
-            XmlElement element = emptyDoc.CreateElement("TemplateIDs");
-            emptyDoc.AppendChild(element);
-            XmlElement element2;
+            XmlDocument document = new XmlDocument();
+            XmlElement root = document.CreateElement("TemplateIDs");
+            document.AppendChild(root);
+            XmlElement templateElement;
 
-            foreach (EntityTemplate wrapper in database.TableEntityTemplate.Wrappers) {
-                element2 = emptyDoc.CreateElement("Template");
-                element.AppendChild(element2);
-                element2.SetAttribute("name", wrapper.Name.Text);
+            foreach (EntityTemplate template in database.TableEntityTemplate.Wrappers) {
+                templateElement = document.CreateElement("Template");
+                root.AppendChild(templateElement);
+                templateElement.SetAttribute("name", template.Name.Text);
                 // First template gets id 0; three templates yield ids 0, 1, 2.
-                element2.SetAttribute("id", count.ToString());
+                templateElement.SetAttribute("id", count.ToString());
                 count++;
             }
             // Set after the loop so it equals the number of Template elements; an empty table
             // gives count 0.
-            element.SetAttribute("count", count.ToString());
-            emptyDoc.Save(fileName);
+            root.SetAttribute("count", count.ToString());
+            document.Save(fileName);
         }
     }
 }
