@@ -16,10 +16,9 @@ namespace TemplateIdExporter
             XmlDocument document = new XmlDocument();
             XmlElement root = document.CreateElement("TemplateIDs");
             document.AppendChild(root);
-            XmlElement templateElement;
 
             foreach (EntityTemplate template in database.TableEntityTemplate.Wrappers) {
-                templateElement = document.CreateElement("Template");
+                XmlElement templateElement = document.CreateElement("Template");
                 root.AppendChild(templateElement);
                 templateElement.SetAttribute("name", template.Name.Text);
                 // First template gets id 0; three templates yield ids 0, 1, 2.
